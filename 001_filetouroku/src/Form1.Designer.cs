@@ -425,6 +425,8 @@ namespace file_touroku
             this.Controls.Add(this.label1);
             this.Name = "Form1";
             this.Text = "ファイル登録";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
+            this.Load += new System.EventHandler(this.Form1_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             this.groupBox2.ResumeLayout(false);

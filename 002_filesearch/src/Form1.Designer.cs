@@ -389,6 +389,8 @@ namespace file_search
             this.MainMenuStrip = this.menuStrip1;
             this.Name = "Form1";
             this.Text = "ファイル検索";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
+            this.Load += new System.EventHandler(this.Form1_Load);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();

@@ -1,5 +1,7 @@
 using System;
 using System.Data;
+using System.IO;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -12,11 +14,42 @@ namespace file_search
         /// </summary>
         public bool stop_flag = false;
 
+        //設定ファイル(exeと同じフォルダ)
+        private readonly string ini_file = Path.Combine(Path.GetDirectoryName(typeof(Form1).Assembly.Location), "file_search.ini");
+
         public Form1()
         {
             InitializeComponent();
             comboBox1.SelectedIndex = 0;
             comboBox2.SelectedIndex = 0;
+        }
+
+        //設定を読む(なければ今の値)
+        private string ini_read(string key, string default_value)
+        {
+            StringBuilder sb = new StringBuilder(1024);
+            IniFileHandler.GetPrivateProfileString("settings", key, default_value, sb, sb.Capacity, ini_file);
+            return sb.ToString();
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            bool_to_text b_t = new bool_to_text();
+            textBox6.Text = ini_read("db_file", textBox6.Text);
+            textBox1.Text = ini_read("limit", textBox1.Text);
+            textBox3.Text = ini_read("offset", textBox3.Text);
+            ファイル名で検索ToolStripMenuItem.Checked = b_t.to_bool(ini_read("file_name_search", b_t.to_st(ファイル名で検索ToolStripMenuItem.Checked)));
+            ローディングアニメToolStripMenuItem.Checked = b_t.to_bool(ini_read("loading_anime", b_t.to_st(ローディングアニメToolStripMenuItem.Checked)));
+        }
+
+        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            bool_to_text b_t = new bool_to_text();
+            IniFileHandler.WritePrivateProfileString("settings", "db_file", textBox6.Text, ini_file);
+            IniFileHandler.WritePrivateProfileString("settings", "limit", textBox1.Text, ini_file);
+            IniFileHandler.WritePrivateProfileString("settings", "offset", textBox3.Text, ini_file);
+            IniFileHandler.WritePrivateProfileString("settings", "file_name_search", b_t.to_st(ファイル名で検索ToolStripMenuItem.Checked), ini_file);
+            IniFileHandler.WritePrivateProfileString("settings", "loading_anime", b_t.to_st(ローディングアニメToolStripMenuItem.Checked), ini_file);
         }
 
         //カテゴリー(0:すべて、1～9:main_loopの種類、-1:未選択)
