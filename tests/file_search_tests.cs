@@ -54,6 +54,12 @@ namespace tests
             Assert.Equal("1", form.label1.Text);
             Assert.Contains("select * from table1 where path LIKE @keyword AND type='image' ORDER BY size ASC limit 1 offset 1", log);
             Assert.Contains("秒です。", log);
+
+            form.textBox1.Text = "";
+            search(form.button1);
+            Assert.Equal(new[] { "c.jpg" }, names());
+            search(form.button2);
+            Assert.Equal(new[] { "c.jpg" }, names());
         }
 
         [Fact]

@@ -81,7 +81,7 @@ namespace tests
         }
 
         [Fact]
-        public void empty_or_missing_database_name_is_reported()
+        public void empty_missing_or_tableless_database_is_reported_and_not_initialised()
         {
             form.checkBox3.Checked = true;
             form.TextBox17.Text = "";
@@ -94,7 +94,13 @@ namespace tests
             start();
             Assert.Contains(missing + ":入力DBファイルが無いです。", log);
             Assert.False(File.Exists(missing));
-            Assert.Contains("初期化されました。", log);
+
+            string tableless = Path.Combine(kit.dir, "empty.db");
+            File.WriteAllBytes(tableless, new byte[0]);
+            form.textBox5.Text = tableless;
+            start();
+            Assert.Contains("no such table: table1", log);
+            Assert.DoesNotContain("初期化されました。", log);
         }
 
         public void Dispose()

@@ -30,8 +30,8 @@ namespace file_touroku
             //入力DBファイル名の空欄チェック
             if (string.IsNullOrEmpty(input_DB_file_name))
             {
-                // An empty or missing file name is only reported. The method goes on, skips the
-                // delete and still shows the completion message from VACUUM.
+                // An empty or missing file name is only reported, and the method ends below
+                // without the completion message from VACUUM.
                 _Form1.Invoke(new del_mes(_Form1.mes1_kansu), "入力DBファイル名が空です。", 2);
             }
 
@@ -39,7 +39,7 @@ namespace file_touroku
             if (!System.IO.File.Exists(input_DB_file_name))
             {
                 _Form1.Invoke(new del_mes(_Form1.mes1_kansu), input_DB_file_name + ":入力DBファイルが無いです。", 2);
-                //止まらない
+                return;
             }
 
             if (System.IO.File.Exists(input_DB_file_name))
@@ -76,6 +76,7 @@ namespace file_touroku
                 catch (Exception e)
                 {
                     _Form1.Invoke(new del_mes(_Form1.mes1_kansu), e.Message, 2);
+                    return;
                 }
                 finally
                 {
@@ -149,7 +150,8 @@ namespace file_touroku
                 }
             }
 
-            // This is shown even when the file did not exist or an error was reported above.
+            // sql_del calls this only after the delete is committed, so the table is empty even
+            // when VACUUM reports an error above.
             _Form1.Invoke(new del_mes(_Form1.mes1_kansu),"初期化されました。", 2);
         }
 

@@ -298,6 +298,14 @@ namespace file_search
                 {
                     limit_int = int.Parse(limit_kenensaku);
                 }
+            }
+            catch (Exception f1)
+            {
+
+                _Form1.Invoke(new del_mes(_Form1.mes1_kansu), f1.Message, 2);
+            }
+            try
+            {
                 if (!string.IsNullOrEmpty(offset_kenensaku))
                 {
                     offset_int = int.Parse(offset_kenensaku);
@@ -329,6 +337,12 @@ namespace file_search
             else if (!string.IsNullOrEmpty(offset_kenensaku))
             {
                 offset_kenensaku = offset_int.ToString();
+                if (string.IsNullOrEmpty(limit_keyword))
+                {
+                    // SQLite takes OFFSET only after LIMIT, and limit -1 means no limit.
+                    limit_keyword = " limit ";
+                    limit_kenensaku = "-1";
+                }
             }
 
 
@@ -616,6 +630,14 @@ namespace file_search
                 {
                     limit_int = int.Parse(limit_kenensaku);
                 }
+            }
+            catch (Exception f1)
+            {
+
+                _Form1.Invoke(new del_mes(_Form1.mes1_kansu), f1.Message, 2);
+            }
+            try
+            {
                 if (!string.IsNullOrEmpty(offset_kenensaku))
                 {
                     offset_int = int.Parse(offset_kenensaku);
@@ -644,6 +666,12 @@ namespace file_search
             else if (!string.IsNullOrEmpty(offset_kenensaku))
             {
                 offset_kenensaku = offset_int.ToString();
+                if (string.IsNullOrEmpty(limit_keyword))
+                {
+                    // SQLite takes OFFSET only after LIMIT, and limit -1 means no limit.
+                    limit_keyword = " limit ";
+                    limit_kenensaku = "-1";
+                }
             }
 
 
@@ -678,6 +706,7 @@ namespace file_search
                     dataTable = new DataTable("table1");
                     //データ抽出
                     SQLiteDataAdapter sqldataAdapter1 = new SQLiteDataAdapter(commandText, connection);
+                    command = sqldataAdapter1.SelectCommand;
                     if (!string.IsNullOrEmpty(where1))
                     {
                         sqldataAdapter1.SelectCommand.Parameters.AddWithValue("@keyword", "%" + where1 + "%");
