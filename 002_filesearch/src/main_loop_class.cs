@@ -67,10 +67,10 @@ namespace file_search
                 {
                     if (sEveryThing.Length != 0)
                     {
-                        foreach (string file in sEveryThing)
+                        foreach (string line in sEveryThing)
                         {
                             // キーワードに一致するものを探す
-                            if (keyword.Equals(file))
+                            if (keyword.Equals(line))
                             {
                                 kari_tuika_flag = true;
                             }
@@ -184,50 +184,50 @@ namespace file_search
 
 
             //ソート
-            int ondo_value_saikai = _Form1.sort_read();
+            int sort_sel = _Form1.sort_read();
 
             string sort_kensaku = "";
             if (cat_sel == 0 || cat_sel == -1)
             {
                 sort_kensaku = "";
             }
-            if (ondo_value_saikai == 1)
+            if (sort_sel == 1)
             {
                 sort_kensaku = " ORDER BY size DESC";
             }
-            if (ondo_value_saikai == 2)
+            if (sort_sel == 2)
             {
                 sort_kensaku = " ORDER BY size ASC";
             }
-            if (ondo_value_saikai == 3)
+            if (sort_sel == 3)
             {
                 sort_kensaku = " ORDER BY date DESC";
             }
-            if (ondo_value_saikai == 4)
+            if (sort_sel == 4)
             {
                 sort_kensaku = " ORDER BY date ASC";
             }
-            if (ondo_value_saikai == 5)
+            if (sort_sel == 5)
             {
                 sort_kensaku = " ORDER BY name ASC";
             }
-            if (ondo_value_saikai == 6)
+            if (sort_sel == 6)
             {
                 sort_kensaku = " ORDER BY name DESC";
             }
-            if (ondo_value_saikai == 7)
+            if (sort_sel == 7)
             {
                 sort_kensaku = " ORDER BY path ASC";
             }
-            if (ondo_value_saikai == 8)
+            if (sort_sel == 8)
             {
                 sort_kensaku = " ORDER BY path DESC";
             }
-            if (ondo_value_saikai == 9)
+            if (sort_sel == 9)
             {
                 sort_kensaku = " ORDER BY type ASC";
             }
-            if (ondo_value_saikai == 10)
+            if (sort_sel == 10)
             {
                 sort_kensaku = " ORDER BY type DESC";
             }
@@ -280,23 +280,23 @@ namespace file_search
             // Starting values that only count when a box is non-empty but fails to parse.
             limit_int = 100;
             offset_int = 100;
-            string limit_kenensaku = _Form1.textBox1.Text;
-            string offset_kenensaku = _Form1.textBox3.Text;
+            string limit_kensaku = _Form1.textBox1.Text;
+            string offset_kensaku = _Form1.textBox3.Text;
 
-            if (!string.IsNullOrEmpty(limit_kenensaku))
+            if (!string.IsNullOrEmpty(limit_kensaku))
             {
                 limit_keyword = " limit ";
             }
-            if (!string.IsNullOrEmpty(offset_kenensaku))
+            if (!string.IsNullOrEmpty(offset_kensaku))
             {
                 offset_keyword = " offset ";
             }
 
             try
             {
-                if (!string.IsNullOrEmpty(limit_kenensaku))
+                if (!string.IsNullOrEmpty(limit_kensaku))
                 {
-                    limit_int = int.Parse(limit_kenensaku);
+                    limit_int = int.Parse(limit_kensaku);
                 }
             }
             catch (Exception f1)
@@ -306,9 +306,9 @@ namespace file_search
             }
             try
             {
-                if (!string.IsNullOrEmpty(offset_kenensaku))
+                if (!string.IsNullOrEmpty(offset_kensaku))
                 {
-                    offset_int = int.Parse(offset_kenensaku);
+                    offset_int = int.Parse(offset_kensaku);
                 }
             }
             catch (Exception f1)
@@ -321,42 +321,42 @@ namespace file_search
             {
                 // A value of 0 drops the clause completely, so 0 in either box means no limit or
                 // no offset.
-                limit_kenensaku = "";
+                limit_kensaku = "";
                 limit_keyword = "";
             }
-            else if (!string.IsNullOrEmpty(limit_kenensaku))
+            else if (!string.IsNullOrEmpty(limit_kensaku))
             {
                 // Rewritten from the parsed number, so "007" becomes "7" in the SQL.
-                limit_kenensaku = limit_int.ToString();
+                limit_kensaku = limit_int.ToString();
             }
             if (offset_int == 0)
             {
-                offset_kenensaku = "";
+                offset_kensaku = "";
                 offset_keyword = "";
             }
-            else if (!string.IsNullOrEmpty(offset_kenensaku))
+            else if (!string.IsNullOrEmpty(offset_kensaku))
             {
-                offset_kenensaku = offset_int.ToString();
+                offset_kensaku = offset_int.ToString();
                 if (string.IsNullOrEmpty(limit_keyword))
                 {
                     // SQLite takes OFFSET only after LIMIT, and limit -1 means no limit.
                     limit_keyword = " limit ";
-                    limit_kenensaku = "-1";
+                    limit_kensaku = "-1";
                 }
             }
 
 
 
-            string database_dir1;
-            database_dir1 = _Form1.textBox6.Text;//テキストボックスから読む
+            string database_file;
+            database_file = _Form1.textBox6.Text;//テキストボックスから読む
             // The query runs only when the path names an existing file. Otherwise only this
             // message is shown.
-            if (!File.Exists(database_dir1))
+            if (!File.Exists(database_file))
             {
-                _Form1.Invoke(new del_mes(_Form1.mes1_kansu), database_dir1 + "がないです。", 2);
+                _Form1.Invoke(new del_mes(_Form1.mes1_kansu), database_file + "がないです。", 2);
             }
 
-            if (File.Exists(database_dir1))
+            if (File.Exists(database_file))
             {
                 SQLiteConnection connection = null;
                 SQLiteCommand command = null;
@@ -365,7 +365,7 @@ namespace file_search
                 try
                 {
                     //データベースへ接続
-                    connection = new SQLiteConnection("Data Source=" + database_dir1);
+                    connection = new SQLiteConnection("Data Source=" + database_file);
                     connection.Open();
 
                     //SQLの実行開始（SELECT）
@@ -373,8 +373,8 @@ namespace file_search
                     // Example: keyword "abc", category 1, sort 5, limit "50", offset empty gives
                     // "select * from table1 where path LIKE @keyword AND type='image' ORDER BY
                     // name ASC limit 50".
-                    commandText = "select * from table1" + where3 + where2 + and + type_kensaku + sort_kensaku + limit_keyword + limit_kenensaku +
-                        offset_keyword + offset_kenensaku;
+                    commandText = "select * from table1" + where3 + where2 + and + type_kensaku + sort_kensaku + limit_keyword + limit_kensaku +
+                        offset_keyword + offset_kensaku;
                     _Form1.Invoke(new del_mes(_Form1.mes1_kansu), commandText, 2);
                     command = new SQLiteCommand(commandText, connection);
                     if (!string.IsNullOrEmpty(where1))
@@ -524,50 +524,50 @@ namespace file_search
 
 
             //ソート
-            int ondo_value_saikai = _Form1.sort_read();
+            int sort_sel = _Form1.sort_read();
 
             string sort_kensaku = "";
             if (cat_sel == 0 || cat_sel == -1)
             {
                 sort_kensaku = "";
             }
-            if (ondo_value_saikai == 1)
+            if (sort_sel == 1)
             {
                 sort_kensaku = " ORDER BY size DESC";
             }
-            if (ondo_value_saikai == 2)
+            if (sort_sel == 2)
             {
                 sort_kensaku = " ORDER BY size ASC";
             }
-            if (ondo_value_saikai == 3)
+            if (sort_sel == 3)
             {
                 sort_kensaku = " ORDER BY date DESC";
             }
-            if (ondo_value_saikai == 4)
+            if (sort_sel == 4)
             {
                 sort_kensaku = " ORDER BY date ASC";
             }
-            if (ondo_value_saikai == 5)
+            if (sort_sel == 5)
             {
                 sort_kensaku = " ORDER BY name ASC";
             }
-            if (ondo_value_saikai == 6)
+            if (sort_sel == 6)
             {
                 sort_kensaku = " ORDER BY name DESC";
             }
-            if (ondo_value_saikai == 7)
+            if (sort_sel == 7)
             {
                 sort_kensaku = " ORDER BY path ASC";
             }
-            if (ondo_value_saikai == 8)
+            if (sort_sel == 8)
             {
                 sort_kensaku = " ORDER BY path DESC";
             }
-            if (ondo_value_saikai == 9)
+            if (sort_sel == 9)
             {
                 sort_kensaku = " ORDER BY type ASC";
             }
-            if (ondo_value_saikai == 10)
+            if (sort_sel == 10)
             {
                 sort_kensaku = " ORDER BY type DESC";
             }
@@ -612,23 +612,23 @@ namespace file_search
             int offset_int;
             limit_int = 100;
             offset_int = 100;
-            string limit_kenensaku = _Form1.textBox1.Text;
-            string offset_kenensaku = _Form1.textBox3.Text;
+            string limit_kensaku = _Form1.textBox1.Text;
+            string offset_kensaku = _Form1.textBox3.Text;
 
-            if (!string.IsNullOrEmpty(limit_kenensaku))
+            if (!string.IsNullOrEmpty(limit_kensaku))
             {
                 limit_keyword = " limit ";
             }
-            if (!string.IsNullOrEmpty(offset_kenensaku))
+            if (!string.IsNullOrEmpty(offset_kensaku))
             {
                 offset_keyword = " offset ";
             }
 
             try
             {
-                if (!string.IsNullOrEmpty(limit_kenensaku))
+                if (!string.IsNullOrEmpty(limit_kensaku))
                 {
-                    limit_int = int.Parse(limit_kenensaku);
+                    limit_int = int.Parse(limit_kensaku);
                 }
             }
             catch (Exception f1)
@@ -638,9 +638,9 @@ namespace file_search
             }
             try
             {
-                if (!string.IsNullOrEmpty(offset_kenensaku))
+                if (!string.IsNullOrEmpty(offset_kensaku))
                 {
-                    offset_int = int.Parse(offset_kenensaku);
+                    offset_int = int.Parse(offset_kensaku);
                 }
             }
             catch (Exception f1)
@@ -651,39 +651,39 @@ namespace file_search
             //ゼロにした時は、limit/offsetを付けない
             if (limit_int == 0)
             {
-                limit_kenensaku = "";
+                limit_kensaku = "";
                 limit_keyword = "";
             }
-            else if (!string.IsNullOrEmpty(limit_kenensaku))
+            else if (!string.IsNullOrEmpty(limit_kensaku))
             {
-                limit_kenensaku = limit_int.ToString();
+                limit_kensaku = limit_int.ToString();
             }
             if (offset_int == 0)
             {
-                offset_kenensaku = "";
+                offset_kensaku = "";
                 offset_keyword = "";
             }
-            else if (!string.IsNullOrEmpty(offset_kenensaku))
+            else if (!string.IsNullOrEmpty(offset_kensaku))
             {
-                offset_kenensaku = offset_int.ToString();
+                offset_kensaku = offset_int.ToString();
                 if (string.IsNullOrEmpty(limit_keyword))
                 {
                     // SQLite takes OFFSET only after LIMIT, and limit -1 means no limit.
                     limit_keyword = " limit ";
-                    limit_kenensaku = "-1";
+                    limit_kensaku = "-1";
                 }
             }
 
 
 
-            string database_dir1;
-            database_dir1 = _Form1.textBox6.Text;//テキストボックスから読む
-            if (!File.Exists(database_dir1))
+            string database_file;
+            database_file = _Form1.textBox6.Text;//テキストボックスから読む
+            if (!File.Exists(database_file))
             {
-                _Form1.Invoke(new del_mes(_Form1.mes1_kansu), database_dir1 + "がないです。", 2);
+                _Form1.Invoke(new del_mes(_Form1.mes1_kansu), database_file + "がないです。", 2);
             }
 
-            if (File.Exists(database_dir1))
+            if (File.Exists(database_file))
             {
                 SQLiteConnection connection = null;
                 SQLiteCommand command = null;
@@ -692,13 +692,13 @@ namespace file_search
                 try
                 {
                     //データベースへ接続
-                    connection = new SQLiteConnection("Data Source=" + database_dir1);
+                    connection = new SQLiteConnection("Data Source=" + database_file);
                     connection.Open();
 
                     //SQLの実行開始（SELECT）
                     string commandText;
-                    commandText = "select * from table1" + where3 + where2 + and + type_kensaku + sort_kensaku + limit_keyword + limit_kenensaku +
-                        offset_keyword + offset_kenensaku;
+                    commandText = "select * from table1" + where3 + where2 + and + type_kensaku + sort_kensaku + limit_keyword + limit_kensaku +
+                        offset_keyword + offset_kensaku;
                     _Form1.Invoke(new del_mes(_Form1.mes1_kansu), commandText, 2);
 
                     // A new table on every search, so rows from the last search are not carried
@@ -807,7 +807,7 @@ namespace file_search
         private delegate void del_dataGridView(DataTable dataTable);
 #pragma warning restore IDE1006 // スタイル規則違反
 
-        private delegate void progDelegate(int del1, int del2);
+        private delegate void progDelegate(int value, int mode);
 
     }
 }
