@@ -67,10 +67,10 @@ namespace file_search
                 {
                     if (sEveryThing.Length != 0)
                     {
-                        foreach (string line in sEveryThing)
+                        foreach (string file in sEveryThing)
                         {
                             // キーワードに一致するものを探す
-                            if (keyword.Equals(line))
+                            if (keyword.Equals(file))
                             {
                                 kari_tuika_flag = true;
                             }
@@ -184,50 +184,50 @@ namespace file_search
 
 
             //ソート
-            int sort_sel = _Form1.sort_read();
+            int ondo_value_saikai = _Form1.sort_read();
 
             string sort_kensaku = "";
             if (cat_sel == 0 || cat_sel == -1)
             {
                 sort_kensaku = "";
             }
-            if (sort_sel == 1)
+            if (ondo_value_saikai == 1)
             {
                 sort_kensaku = " ORDER BY size DESC";
             }
-            if (sort_sel == 2)
+            if (ondo_value_saikai == 2)
             {
                 sort_kensaku = " ORDER BY size ASC";
             }
-            if (sort_sel == 3)
+            if (ondo_value_saikai == 3)
             {
                 sort_kensaku = " ORDER BY date DESC";
             }
-            if (sort_sel == 4)
+            if (ondo_value_saikai == 4)
             {
                 sort_kensaku = " ORDER BY date ASC";
             }
-            if (sort_sel == 5)
+            if (ondo_value_saikai == 5)
             {
                 sort_kensaku = " ORDER BY name ASC";
             }
-            if (sort_sel == 6)
+            if (ondo_value_saikai == 6)
             {
                 sort_kensaku = " ORDER BY name DESC";
             }
-            if (sort_sel == 7)
+            if (ondo_value_saikai == 7)
             {
                 sort_kensaku = " ORDER BY path ASC";
             }
-            if (sort_sel == 8)
+            if (ondo_value_saikai == 8)
             {
                 sort_kensaku = " ORDER BY path DESC";
             }
-            if (sort_sel == 9)
+            if (ondo_value_saikai == 9)
             {
                 sort_kensaku = " ORDER BY type ASC";
             }
-            if (sort_sel == 10)
+            if (ondo_value_saikai == 10)
             {
                 sort_kensaku = " ORDER BY type DESC";
             }
@@ -280,23 +280,23 @@ namespace file_search
             // Starting values that only count when a box is non-empty but fails to parse.
             limit_int = 100;
             offset_int = 100;
-            string limit_kensaku = _Form1.textBox1.Text;
-            string offset_kensaku = _Form1.textBox3.Text;
+            string limit_kenensaku = _Form1.textBox1.Text;
+            string offset_kenensaku = _Form1.textBox3.Text;
 
-            if (!string.IsNullOrEmpty(limit_kensaku))
+            if (!string.IsNullOrEmpty(limit_kenensaku))
             {
                 limit_keyword = " limit ";
             }
-            if (!string.IsNullOrEmpty(offset_kensaku))
+            if (!string.IsNullOrEmpty(offset_kenensaku))
             {
                 offset_keyword = " offset ";
             }
 
             try
             {
-                if (!string.IsNullOrEmpty(limit_kensaku))
+                if (!string.IsNullOrEmpty(limit_kenensaku))
                 {
-                    limit_int = int.Parse(limit_kensaku);
+                    limit_int = int.Parse(limit_kenensaku);
                 }
             }
             catch (Exception f1)
@@ -306,9 +306,9 @@ namespace file_search
             }
             try
             {
-                if (!string.IsNullOrEmpty(offset_kensaku))
+                if (!string.IsNullOrEmpty(offset_kenensaku))
                 {
-                    offset_int = int.Parse(offset_kensaku);
+                    offset_int = int.Parse(offset_kenensaku);
                 }
             }
             catch (Exception f1)
@@ -321,42 +321,42 @@ namespace file_search
             {
                 // A value of 0 drops the clause completely, so 0 in either box means no limit or
                 // no offset.
-                limit_kensaku = "";
+                limit_kenensaku = "";
                 limit_keyword = "";
             }
-            else if (!string.IsNullOrEmpty(limit_kensaku))
+            else if (!string.IsNullOrEmpty(limit_kenensaku))
             {
                 // Rewritten from the parsed number, so "007" becomes "7" in the SQL.
-                limit_kensaku = limit_int.ToString();
+                limit_kenensaku = limit_int.ToString();
             }
             if (offset_int == 0)
             {
-                offset_kensaku = "";
+                offset_kenensaku = "";
                 offset_keyword = "";
             }
-            else if (!string.IsNullOrEmpty(offset_kensaku))
+            else if (!string.IsNullOrEmpty(offset_kenensaku))
             {
-                offset_kensaku = offset_int.ToString();
+                offset_kenensaku = offset_int.ToString();
                 if (string.IsNullOrEmpty(limit_keyword))
                 {
                     // SQLite takes OFFSET only after LIMIT, and limit -1 means no limit.
                     limit_keyword = " limit ";
-                    limit_kensaku = "-1";
+                    limit_kenensaku = "-1";
                 }
             }
 
 
 
-            string database_file;
-            database_file = _Form1.textBox6.Text;//テキストボックスから読む
+            string database_dir1;
+            database_dir1 = _Form1.textBox6.Text;//テキストボックスから読む
             // The query runs only when the path names an existing file. Otherwise only this
             // message is shown.
-            if (!File.Exists(database_file))
+            if (!File.Exists(database_dir1))
             {
-                _Form1.Invoke(new del_mes(_Form1.mes1_kansu), database_file + "がないです。", 2);
+                _Form1.Invoke(new del_mes(_Form1.mes1_kansu), database_dir1 + "がないです。", 2);
             }
 
-            if (File.Exists(database_file))
+            if (File.Exists(database_dir1))
             {
                 SQLiteConnection connection = null;
                 SQLiteCommand command = null;
@@ -365,7 +365,7 @@ namespace file_search
                 try
                 {
                     //データベースへ接続
-                    connection = new SQLiteConnection("Data Source=" + database_file);
+                    connection = new SQLiteConnection("Data Source=" + database_dir1);
                     connection.Open();
 
                     //SQLの実行開始（SELECT）
@@ -373,8 +373,8 @@ namespace file_search
                     // Example: keyword "abc", category 1, sort 5, limit "50", offset empty gives
                     // "select * from table1 where path LIKE @keyword AND type='image' ORDER BY
                     // name ASC limit 50".
-                    commandText = "select * from table1" + where3 + where2 + and + type_kensaku + sort_kensaku + limit_keyword + limit_kensaku +
-                        offset_keyword + offset_kensaku;
+                    commandText = "select * from table1" + where3 + where2 + and + type_kensaku + sort_kensaku + limit_keyword + limit_kenensaku +
+                        offset_keyword + offset_kenensaku;
                     _Form1.Invoke(new del_mes(_Form1.mes1_kansu), commandText, 2);
                     command = new SQLiteCommand(commandText, connection);
                     if (!string.IsNullOrEmpty(where1))
@@ -524,50 +524,50 @@ namespace file_search
 
 
             //ソート
-            int sort_sel = _Form1.sort_read();
+            int ondo_value_saikai = _Form1.sort_read();
 
             string sort_kensaku = "";
             if (cat_sel == 0 || cat_sel == -1)
             {
                 sort_kensaku = "";
             }
-            if (sort_sel == 1)
+            if (ondo_value_saikai == 1)
             {
                 sort_kensaku = " ORDER BY size DESC";
             }
-            if (sort_sel == 2)
+            if (ondo_value_saikai == 2)
             {
                 sort_kensaku = " ORDER BY size ASC";
             }
-            if (sort_sel == 3)
+            if (ondo_value_saikai == 3)
             {
                 sort_kensaku = " ORDER BY date DESC";
             }
-            if (sort_sel == 4)
+            if (ondo_value_saikai == 4)
             {
                 sort_kensaku = " ORDER BY date ASC";
             }
-            if (sort_sel == 5)
+            if (ondo_value_saikai == 5)
             {
                 sort_kensaku = " ORDER BY name ASC";
             }
-            if (sort_sel == 6)
+            if (ondo_value_saikai == 6)
             {
                 sort_kensaku = " ORDER BY name DESC";
             }
-            if (sort_sel == 7)
+            if (ondo_value_saikai == 7)
             {
                 sort_kensaku = " ORDER BY path ASC";
             }
-            if (sort_sel == 8)
+            if (ondo_value_saikai == 8)
             {
                 sort_kensaku = " ORDER BY path DESC";
             }
-            if (sort_sel == 9)
+            if (ondo_value_saikai == 9)
             {
                 sort_kensaku = " ORDER BY type ASC";
             }
-            if (sort_sel == 10)
+            if (ondo_value_saikai == 10)
             {
                 sort_kensaku = " ORDER BY type DESC";
             }
@@ -612,23 +612,23 @@ namespace file_search
             int offset_int;
             limit_int = 100;
             offset_int = 100;
-            string limit_kensaku = _Form1.textBox1.Text;
-            string offset_kensaku = _Form1.textBox3.Text;
+            string limit_kenensaku = _Form1.textBox1.Text;
+            string offset_kenensaku = _Form1.textBox3.Text;
 
-            if (!string.IsNullOrEmpty(limit_kensaku))
+            if (!string.IsNullOrEmpty(limit_kenensaku))
             {
                 limit_keyword = " limit ";
             }
-            if (!string.IsNullOrEmpty(offset_kensaku))
+            if (!string.IsNullOrEmpty(offset_kenensaku))
             {
                 offset_keyword = " offset ";
             }
 
             try
             {
-                if (!string.IsNullOrEmpty(limit_kensaku))
+                if (!string.IsNullOrEmpty(limit_kenensaku))
                 {
-                    limit_int = int.Parse(limit_kensaku);
+                    limit_int = int.Parse(limit_kenensaku);
                 }
             }
             catch (Exception f1)
@@ -638,9 +638,9 @@ namespace file_search
             }
             try
             {
-                if (!string.IsNullOrEmpty(offset_kensaku))
+                if (!string.IsNullOrEmpty(offset_kenensaku))
                 {
-                    offset_int = int.Parse(offset_kensaku);
+                    offset_int = int.Parse(offset_kenensaku);
                 }
             }
             catch (Exception f1)
@@ -651,39 +651,39 @@ namespace file_search
             //ゼロにした時は、limit/offsetを付けない
             if (limit_int == 0)
             {
-                limit_kensaku = "";
+                limit_kenensaku = "";
                 limit_keyword = "";
             }
-            else if (!string.IsNullOrEmpty(limit_kensaku))
+            else if (!string.IsNullOrEmpty(limit_kenensaku))
             {
-                limit_kensaku = limit_int.ToString();
+                limit_kenensaku = limit_int.ToString();
             }
             if (offset_int == 0)
             {
-                offset_kensaku = "";
+                offset_kenensaku = "";
                 offset_keyword = "";
             }
-            else if (!string.IsNullOrEmpty(offset_kensaku))
+            else if (!string.IsNullOrEmpty(offset_kenensaku))
             {
-                offset_kensaku = offset_int.ToString();
+                offset_kenensaku = offset_int.ToString();
                 if (string.IsNullOrEmpty(limit_keyword))
                 {
                     // SQLite takes OFFSET only after LIMIT, and limit -1 means no limit.
                     limit_keyword = " limit ";
-                    limit_kensaku = "-1";
+                    limit_kenensaku = "-1";
                 }
             }
 
 
 
-            string database_file;
-            database_file = _Form1.textBox6.Text;//テキストボックスから読む
-            if (!File.Exists(database_file))
+            string database_dir1;
+            database_dir1 = _Form1.textBox6.Text;//テキストボックスから読む
+            if (!File.Exists(database_dir1))
             {
-                _Form1.Invoke(new del_mes(_Form1.mes1_kansu), database_file + "がないです。", 2);
+                _Form1.Invoke(new del_mes(_Form1.mes1_kansu), database_dir1 + "がないです。", 2);
             }
 
-            if (File.Exists(database_file))
+            if (File.Exists(database_dir1))
             {
                 SQLiteConnection connection = null;
                 SQLiteCommand command = null;
@@ -692,13 +692,13 @@ namespace file_search
                 try
                 {
                     //データベースへ接続
-                    connection = new SQLiteConnection("Data Source=" + database_file);
+                    connection = new SQLiteConnection("Data Source=" + database_dir1);
                     connection.Open();
 
                     //SQLの実行開始（SELECT）
                     string commandText;
-                    commandText = "select * from table1" + where3 + where2 + and + type_kensaku + sort_kensaku + limit_keyword + limit_kensaku +
-                        offset_keyword + offset_kensaku;
+                    commandText = "select * from table1" + where3 + where2 + and + type_kensaku + sort_kensaku + limit_keyword + limit_kenensaku +
+                        offset_keyword + offset_kenensaku;
                     _Form1.Invoke(new del_mes(_Form1.mes1_kansu), commandText, 2);
 
                     // A new table on every search, so rows from the last search are not carried
@@ -807,7 +807,7 @@ namespace file_search
         private delegate void del_dataGridView(DataTable dataTable);
 #pragma warning restore IDE1006 // スタイル規則違反
 
-        private delegate void progDelegate(int value, int mode);
+        private delegate void progDelegate(int del1, int del2);
 
     }
 }
