@@ -110,15 +110,15 @@ namespace file_touroku
         }
 
         //プログレスバー(2:最大値、1と3:値)
-        public void prog(int value, int mode)
+        public void prog(int del1, int del2)
         {
-            if (mode == 2)
+            if (del2 == 2)
             {
-                progressBar1.Maximum = value;
+                progressBar1.Maximum = del1;
             }
-            if (mode == 1 || mode == 3)
+            if (del2 == 1 || del2 == 3)
             {
-                progressBar1.Value = value;
+                progressBar1.Value = del1;
             }
         }
 

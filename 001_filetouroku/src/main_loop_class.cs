@@ -68,8 +68,8 @@ namespace file_touroku
                 // Clearing happens once for the whole batch, before any drive is read, so the rows
                 // of all drives in this run collect in the emptied table. The same checkbox also
                 // turns on the progress bar in main_loop_sub.
-                sql_class my_sql = new sql_class(_Form1);
-                my_sql.sql_del();
+                sql_class my_sql_2_1 = new sql_class(_Form1);
+                my_sql_2_1.sql_del();
             }
 
             Form1 check_stop_flag = new Form1();
@@ -155,17 +155,17 @@ namespace file_touroku
             try
             {
                 // DriveInfo turns the letter into its root, so Name is "C:\" for "C".
-                System.IO.DriveInfo drive_info = new System.IO.DriveInfo(drive);
+                System.IO.DriveInfo my_driver1 = new System.IO.DriveInfo(drive);
 
                 if (!(check_stop_flag.stop_flag)) return;//止まれないときはreturn
 
                 // RetrieveMode.All loads every attribute the reader offers, so this call takes the
                 // longest. The stop checks can act only before or after it.
-                System.IO.Filesystem.Ntfs.NtfsReader reader = new System.IO.Filesystem.Ntfs.NtfsReader(drive_info, System.IO.Filesystem.Ntfs.RetrieveMode.All);//ここが止まれないかも
+                System.IO.Filesystem.Ntfs.NtfsReader reader = new System.IO.Filesystem.Ntfs.NtfsReader(my_driver1, System.IO.Filesystem.Ntfs.RetrieveMode.All);//ここが止まれないかも
 
                 if (!(check_stop_flag.stop_flag)) return;//止まれないときはreturn
 
-                nodes = reader.GetNodes(drive_info.Name);
+                nodes = reader.GetNodes(my_driver1.Name);
 
                 if (!(check_stop_flag.stop_flag)) return;//止まれないときはreturn
 
@@ -179,8 +179,8 @@ namespace file_touroku
                 //止まらない
             }
 
-            int file_cnt = 0;
-            int folder_cnt = 0;
+            int count1 = 0;
+            int count2 = 0;
 
             // A null nodes means reading failed and the message has already been shown.
             if (!(check_stop_flag.stop_flag)) return;//止まれないときはreturn
@@ -207,20 +207,20 @@ namespace file_touroku
                 //フォルダとファイルを数える
                 if ((node.Attributes & System.IO.FileAttributes.Directory) != 0)
                 {
-                    folder_cnt++;
+                    count2++;
                 }
                 else
                 {
-                    file_cnt++;
+                    count1++;
                 }
             }
 
 
             if (!(check_stop_flag.stop_flag)) return;//止まれないときはreturn
 
-            // file_cnt plus folder_cnt always equals raw_file_and_folder_cnt, since every node is either
+            // count1 plus count2 always equals raw_file_and_folder_cnt, since every node is either
             // a folder or not.
-            _Form1.Invoke(new del_mes(_Form1.mes1_kansu), "ファイル数：" + file_cnt.ToString() + " フォルダ数:" + folder_cnt.ToString(), 2);
+            _Form1.Invoke(new del_mes(_Form1.mes1_kansu), "ファイル数：" + count1.ToString() + " フォルダ数:" + count2.ToString(), 2);
 
 
             //DBのSELECT移動
@@ -238,21 +238,21 @@ namespace file_touroku
             }
 
             ////フォームから読み込む
-            string text_pattern = _Form1.textBox6.Text;
+            string txrb1 = _Form1.textBox6.Text;
             // The type patterns are regular expressions, read once per drive. An empty pattern
             // matches every name. An invalid one is reported below and ends this drive before any
             // row is stored.
-            string audio_pattern = _Form1.textBox7.Text;
-            string image_pattern = _Form1.textBox8.Text;
-            string exe_pattern = _Form1.textBox9.Text;
-            string doc_pattern = _Form1.textBox10.Text;
-            string movie_pattern = _Form1.textBox11.Text;
+            string txrb2 = _Form1.textBox7.Text;
+            string txrb3 = _Form1.textBox8.Text;
+            string txrb4 = _Form1.textBox9.Text;
+            string txrb5 = _Form1.textBox10.Text;
+            string txrb6 = _Form1.textBox11.Text;
             //テキストボックスがかけているので追加
-            string archive_pattern = _Form1.textBox12.Text;
+            string txrb7 = _Form1.textBox12.Text;
 
             try
             {
-                foreach (string pattern in new string[] { text_pattern, audio_pattern, image_pattern, exe_pattern, doc_pattern, movie_pattern, archive_pattern, _Form1.checkBox61.Checked ? _Form1.textBox3.Text : "" })
+                foreach (string pattern in new string[] { txrb1, txrb2, txrb3, txrb4, txrb5, txrb6, txrb7, _Form1.checkBox61.Checked ? _Form1.textBox3.Text : "" })
                 {
                     new System.Text.RegularExpressions.Regex(pattern);
                 }
@@ -286,7 +286,7 @@ namespace file_touroku
             int event_count = 0;
 
             //プログレスバー数
-            int prog_cnt = 0;
+            int cnt3 = 0;
 
             // This check comes first because opening a missing file with SQLite would create an
             // empty database without table1.
@@ -311,16 +311,16 @@ namespace file_touroku
                                 if (!(check_stop_flag.stop_flag)) return;
 
                                 //プログレスバー用
-                                prog_cnt++;
+                                cnt3++;
                                 // event_count counts every node, including those the filters skip
                                 // later, so it stays comparable to raw_file_and_folder_cnt.
                                 event_count++;
 
-                                // prog_cnt is reset to 0 and then incremented on the next node, so the
+                                // cnt3 is reset to 0 and then incremented on the next node, so the
                                 // bar moves every 10001 nodes: at 10001, 20002, 30003 and so on.
-                                if (_Form1.checkBox3.Checked && prog_cnt > 10000)
+                                if (_Form1.checkBox3.Checked && cnt3 > 10000)
                                 {
-                                    prog_cnt = 0;
+                                    cnt3 = 0;
 
                                     //プログレスバー
                                     try
@@ -349,18 +349,18 @@ namespace file_touroku
                                 string file_size = "";
 
                                 //ファイルパス
-                                string file_path = "";
+                                string str2 = "";
                                 //ファイル名
-                                string file_name = "";
+                                string str1 = "";
 
                                 //例外でファイルだけでなくフォルダをとおすのを防止する為に先に定義する
                                 try
                                 {
                                     //フルファイル名
-                                    file_path = node.FullName;
+                                    str2 = node.FullName;
 
                                     //ファイル名
-                                    file_name = node.Name;
+                                    str1 = node.Name;
 
 
                                     //最終更新日時
@@ -383,7 +383,7 @@ namespace file_touroku
 
                                         //node.CreationTime「MFTを取得しているときに次になると例外」
                                         //標準API使用
-                                        dt = System.IO.File.GetCreationTime(file_path);
+                                        dt = System.IO.File.GetCreationTime(str2);
                                     }
 
                                     //ファイルサイズ
@@ -399,8 +399,8 @@ namespace file_touroku
                                 if (_Form1.checkBox61.Checked)
                                 {
                                     //ファイル名を指定する
-                                    string file_name_pattern = _Form1.textBox3.Text;
-                                    if (!System.Text.RegularExpressions.Regex.IsMatch(file_name, file_name_pattern, System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+                                    string TextBox13 = _Form1.textBox3.Text;
+                                    if (!System.Text.RegularExpressions.Regex.IsMatch(str1, TextBox13, System.Text.RegularExpressions.RegexOptions.IgnoreCase))
                                     {
                                         continue;
                                     }
@@ -411,7 +411,7 @@ namespace file_touroku
 
                                 // Holds the date as text. Its ToString uses the current culture,
                                 // so the stored format follows the system locale.
-                                string file_date = "";
+                                string file_and_folder_flag = "";
 
                                 bool murikirifg = false;//各おディレクトリ・テキスト・オーディオ・イメージでtureになる
 
@@ -442,7 +442,7 @@ namespace file_touroku
                                     // audio, movie, archive, exe, doc. A name matching both the
                                     // image and doc patterns is stored as image. A file matching
                                     // none stays other.
-                                    if (System.Text.RegularExpressions.Regex.IsMatch(file_name, image_pattern, System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+                                    if (System.Text.RegularExpressions.Regex.IsMatch(str1, txrb3, System.Text.RegularExpressions.RegexOptions.IgnoreCase))
                                     {
                                         murikirifg = true;
                                         type1 = "image";
@@ -451,7 +451,7 @@ namespace file_touroku
                                 //テキスト指定「フォルダだったら飛ばす」
                                 if (murikirifg == false)
                                 {
-                                    if (System.Text.RegularExpressions.Regex.IsMatch(file_name, text_pattern, System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+                                    if (System.Text.RegularExpressions.Regex.IsMatch(str1, txrb1, System.Text.RegularExpressions.RegexOptions.IgnoreCase))
                                     {
                                         murikirifg = true;
                                         type1 = "text";
@@ -460,7 +460,7 @@ namespace file_touroku
                                 //オーディオ指定「フォルダだったら飛ばす」
                                 if (murikirifg == false)
                                 {
-                                    if (System.Text.RegularExpressions.Regex.IsMatch(file_name, audio_pattern, System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+                                    if (System.Text.RegularExpressions.Regex.IsMatch(str1, txrb2, System.Text.RegularExpressions.RegexOptions.IgnoreCase))
                                     {
                                         murikirifg = true;
                                         type1 = "audio";
@@ -469,7 +469,7 @@ namespace file_touroku
                                 //動画指定「フォルダだったら飛ばす」
                                 if (murikirifg == false)
                                 {
-                                    if (System.Text.RegularExpressions.Regex.IsMatch(file_name, movie_pattern, System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+                                    if (System.Text.RegularExpressions.Regex.IsMatch(str1, txrb6, System.Text.RegularExpressions.RegexOptions.IgnoreCase))
                                     {
                                         murikirifg = true;
                                         type1 = "movie";
@@ -479,7 +479,7 @@ namespace file_touroku
                                 //アーカイブ指定「フォルダだったら飛ばす」
                                 if (murikirifg == false)
                                 {
-                                    if (System.Text.RegularExpressions.Regex.IsMatch(file_name, archive_pattern, System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+                                    if (System.Text.RegularExpressions.Regex.IsMatch(str1, txrb7, System.Text.RegularExpressions.RegexOptions.IgnoreCase))
                                     {
                                         murikirifg = true;
                                         type1 = "archive";
@@ -489,7 +489,7 @@ namespace file_touroku
                                 //アプリケーション指定「フォルダだったら飛ばす」
                                 if (murikirifg == false)
                                 {
-                                    if (System.Text.RegularExpressions.Regex.IsMatch(file_name, exe_pattern, System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+                                    if (System.Text.RegularExpressions.Regex.IsMatch(str1, txrb4, System.Text.RegularExpressions.RegexOptions.IgnoreCase))
                                     {
                                         murikirifg = true;
                                         type1 = "exe";
@@ -499,7 +499,7 @@ namespace file_touroku
                                 //ドキュメント指定「フォルダだったら飛ばす」
                                 if (murikirifg == false)
                                 {
-                                    if (System.Text.RegularExpressions.Regex.IsMatch(file_name, doc_pattern, System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+                                    if (System.Text.RegularExpressions.Regex.IsMatch(str1, txrb5, System.Text.RegularExpressions.RegexOptions.IgnoreCase))
                                     {
                                         murikirifg = true;
                                         type1 = "doc";
@@ -511,7 +511,7 @@ namespace file_touroku
                                 try
                                 {
                                     //日時オブジェクトから文字列に変換する
-                                    file_date = dt.ToString();
+                                    file_and_folder_flag = dt.ToString();
                                 }
                                 catch (Exception e)
                                 {
@@ -524,7 +524,7 @@ namespace file_touroku
                                 {
                                     // The path is written whether or not the insert below
                                     // succeeds.
-                                    write_text_sub(file_path);
+                                    write_text_sub(str2);
                                 }
 
                                 //データベースに登録する
@@ -534,14 +534,14 @@ namespace file_touroku
                                     // A failing insert is reported and the loop goes on.
                                     cmd1.CommandText = "INSERT INTO table1 (name,path,type, size,date) VALUES (@name,@path,@type,@size,@date)";
                                     cmd1.Parameters.Clear();
-                                    cmd1.Parameters.AddWithValue("@name", file_name);
-                                    cmd1.Parameters.AddWithValue("@path", file_path);
+                                    cmd1.Parameters.AddWithValue("@name", str1);
+                                    cmd1.Parameters.AddWithValue("@path", str2);
                                     cmd1.Parameters.AddWithValue("@type", type1);
                                     cmd1.Parameters.AddWithValue("@size", file_size);
-                                    cmd1.Parameters.AddWithValue("@date", file_date);
+                                    cmd1.Parameters.AddWithValue("@date", file_and_folder_flag);
 
                                     //変更した値を返す
-                                    cmd1.ExecuteNonQuery();
+                                    int affected = cmd1.ExecuteNonQuery();
                                 }
                                 catch (Exception e)
                                 {
@@ -612,7 +612,7 @@ namespace file_touroku
         delegate void del_exit();
 
         //プログレスバー
-        delegate void progDelegate(int value, int mode);
+        delegate void progDelegate(int del1, int del2);
 
         delegate void del_gif_anime();
     }

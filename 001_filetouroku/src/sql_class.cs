@@ -67,7 +67,7 @@ namespace file_touroku
                     cmd1.CommandText = "DELETE FROM table1";
 
                     //変更した値を返す
-                    cmd1.ExecuteNonQuery();
+                    int affected = cmd1.ExecuteNonQuery();
 
                     // The delete is committed before the connection closes, because VACUUM needs a
                     // connection with no open transaction.
@@ -126,7 +126,7 @@ namespace file_touroku
                     cmd1.CommandText = "VACUUM;";
 
                     //変更した値を返す
-                    cmd1.ExecuteNonQuery();
+                    int affected1 = cmd1.ExecuteNonQuery();
 
                 }
                 catch (Exception e)
