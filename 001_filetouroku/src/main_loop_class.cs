@@ -145,9 +145,7 @@ namespace file_touroku
             //停止フラグ用
             Form1 check_stop_flag = new Form1();
 
-            // Named, so that each drive replaces the listener of the last one instead of adding another.
-            System.Diagnostics.Trace.Listeners.Remove("console");
-            System.Diagnostics.Trace.Listeners.Add(new System.Diagnostics.TextWriterTraceListener(System.Console.Out, "console"));
+            System.Diagnostics.Trace.Listeners.Add(new System.Diagnostics.TextWriterTraceListener(System.Console.Out));
 
             //ドライブからMFTを取得(raw)
             System.Collections.Generic.IEnumerable<System.IO.Filesystem.Ntfs.INode> nodes = null;
@@ -240,8 +238,8 @@ namespace file_touroku
             ////フォームから読み込む
             string txrb1 = _Form1.textBox6.Text;
             // The type patterns are regular expressions, read once per drive. An empty pattern
-            // matches every name. An invalid one is reported below and ends this drive before any
-            // row is stored.
+            // matches every name. An invalid one throws outside any try, which ends the method and
+            // discards this drive's uncommitted rows.
             string txrb2 = _Form1.textBox7.Text;
             string txrb3 = _Form1.textBox8.Text;
             string txrb4 = _Form1.textBox9.Text;
@@ -249,19 +247,6 @@ namespace file_touroku
             string txrb6 = _Form1.textBox11.Text;
             //テキストボックスがかけているので追加
             string txrb7 = _Form1.textBox12.Text;
-
-            try
-            {
-                foreach (string pattern in new string[] { txrb1, txrb2, txrb3, txrb4, txrb5, txrb6, txrb7, _Form1.checkBox61.Checked ? _Form1.textBox3.Text : "" })
-                {
-                    new System.Text.RegularExpressions.Regex(pattern);
-                }
-            }
-            catch (ArgumentException e)
-            {
-                _Form1.Invoke(new del_mes(_Form1.mes1_kansu), e.Message, 2);
-                return;
-            }
 
             //入力DBファイル名
             string input_DB_file_name = _Form1.textBox5.Text;
@@ -531,7 +516,8 @@ namespace file_touroku
                                 //INSERT分でename,path,type,size,dateを宣言して入れる
                                 try
                                 {
-                                    // A failing insert is reported and the loop goes on.
+                                    // A failing insert is dropped without any message and the loop
+                                    // goes on.
                                     cmd1.CommandText = "INSERT INTO table1 (name,path,type, size,date) VALUES (@name,@path,@type,@size,@date)";
                                     cmd1.Parameters.Clear();
                                     cmd1.Parameters.AddWithValue("@name", str1);
@@ -543,9 +529,8 @@ namespace file_touroku
                                     //変更した値を返す
                                     int affected = cmd1.ExecuteNonQuery();
                                 }
-                                catch (Exception e)
+                                catch (Exception)
                                 {
-                                    _Form1.Invoke(new del_mes(_Form1.mes1_kansu), e.Message, 2);
                                     //止まらない
                                 }
                             }
@@ -554,9 +539,8 @@ namespace file_touroku
                             {
                                 tran.Commit();
                             }
-                            catch (Exception e)
+                            catch (Exception)
                             {
-                                _Form1.Invoke(new del_mes(_Form1.mes1_kansu), e.Message, 2);
                                 //止まらない
                             }
                         }

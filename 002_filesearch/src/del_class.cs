@@ -17,11 +17,7 @@ namespace file_search
 		private void del (string path) {
 			//削除方法選択
 			_Form1.Invoke(new del_mes(_Form1.mes1_kansu), new object[] {path + "を削除します。", 2});
-			try {
-				FileSystem.DeleteFile(path, UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin);
-			}catch (Exception e){
-				_Form1.Invoke(new del_mes(_Form1.mes1_kansu), new object[] {e.Message, 2});
-			}
+			FileSystem.DeleteFile(path, UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin);
 		}
 
 		public void  del_func() {

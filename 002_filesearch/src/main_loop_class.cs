@@ -298,14 +298,6 @@ namespace file_search
                 {
                     limit_int = int.Parse(limit_kenensaku);
                 }
-            }
-            catch (Exception f1)
-            {
-
-                _Form1.Invoke(new del_mes(_Form1.mes1_kansu), f1.Message, 2);
-            }
-            try
-            {
                 if (!string.IsNullOrEmpty(offset_kenensaku))
                 {
                     offset_int = int.Parse(offset_kenensaku);
@@ -630,14 +622,6 @@ namespace file_search
                 {
                     limit_int = int.Parse(limit_kenensaku);
                 }
-            }
-            catch (Exception f1)
-            {
-
-                _Form1.Invoke(new del_mes(_Form1.mes1_kansu), f1.Message, 2);
-            }
-            try
-            {
                 if (!string.IsNullOrEmpty(offset_kenensaku))
                 {
                     offset_int = int.Parse(offset_kenensaku);
@@ -706,7 +690,6 @@ namespace file_search
                     dataTable = new DataTable("table1");
                     //データ抽出
                     SQLiteDataAdapter sqldataAdapter1 = new SQLiteDataAdapter(commandText, connection);
-                    command = sqldataAdapter1.SelectCommand;
                     if (!string.IsNullOrEmpty(where1))
                     {
                         sqldataAdapter1.SelectCommand.Parameters.AddWithValue("@keyword", "%" + where1 + "%");
